@@ -55,6 +55,22 @@ namespace YearUtilitiesTest
                 blnReturn = yearUtilTest.IsTodayLastDateOfYear();
             }
             Assert.AreEqual(false, blnReturn);
+        }
+
+        [TestMethod]
+        public void TestForLastDayOfOtherMonth()
+        {
+
+            YearUtilities yearUtilTest = new YearUtilities();
+            bool blnReturn = true;
+            // October 31 has the day of the last date but another month, so a match on the day
+            // alone does not count as true.
+            using (ShimsContext.Create())
+            {
+                System.Fakes.ShimDateTime.NowGet = () => new DateTime(2012, 10, 31);
+                blnReturn = yearUtilTest.IsTodayLastDateOfYear();
+            }
+            Assert.AreEqual(false, blnReturn);
         }        
     }
 }
