@@ -47,5 +47,29 @@ namespace TestCustomerMiddleLayer
             // active.
             Assert.AreEqual(customerInfo, actual);
         }
+
+        /// <summary>
+        ///A test for AddCustomer with no email server: the error that the shim exists for
+        ///</summary>
+        [TestMethod()]
+        public void TestAddMethodWithoutShimThrows()
+        {
+            MiddleLayer.CustomerMiddleLayer target = new MiddleLayer.CustomerMiddleLayer();
+            System.Exception error = Assert.ThrowsException<System.Exception>(() => target.AddCustomer("John Sample"));
+            Assert.AreEqual("Email server is not configured", error.Message);
+        }
+
+        /// <summary>
+        ///A test that the shim no longer applies once its context is disposed
+        ///</summary>
+        [TestMethod()]
+        public void TestShimEndsWithItsContext()
+        {
+            using (ShimsContext.Create())
+            {
+                ShimEmailLibrary.AllInstances.SendEmail = (f) => { return true; };
+            }
+            Assert.ThrowsException<System.Exception>(() => new MiddleLayer.CustomerMiddleLayer().AddCustomer("John Sample"));
+        }
     }
 }
