@@ -55,7 +55,7 @@ namespace TestCustomerMiddleLayer
         public void TestAddMethodWithoutShimThrows()
         {
             MiddleLayer.CustomerMiddleLayer target = new MiddleLayer.CustomerMiddleLayer();
-            System.Exception error = Assert.ThrowsException<System.Exception>(() => target.AddCustomer("John Sample"));
+            System.Exception error = Assert.ThrowsExactly<System.Exception>(() => target.AddCustomer("John Sample"));
             Assert.AreEqual("Email server is not configured", error.Message);
         }
 
@@ -69,7 +69,7 @@ namespace TestCustomerMiddleLayer
             {
                 ShimEmailLibrary.AllInstances.SendEmail = (f) => { return true; };
             }
-            Assert.ThrowsException<System.Exception>(() => new MiddleLayer.CustomerMiddleLayer().AddCustomer("John Sample"));
+            Assert.ThrowsExactly<System.Exception>(() => new MiddleLayer.CustomerMiddleLayer().AddCustomer("John Sample"));
         }
     }
 }
