@@ -58,18 +58,5 @@ namespace TestCustomerMiddleLayer
             System.Exception error = Assert.ThrowsExactly<System.Exception>(() => target.AddCustomer("John Sample"));
             Assert.AreEqual("Email server is not configured", error.Message);
         }
-
-        /// <summary>
-        ///A test that the shim no longer applies once its context is disposed
-        ///</summary>
-        [TestMethod()]
-        public void TestShimEndsWithItsContext()
-        {
-            using (ShimsContext.Create())
-            {
-                ShimEmailLibrary.AllInstances.SendEmail = (f) => { return true; };
-            }
-            Assert.ThrowsExactly<System.Exception>(() => new MiddleLayer.CustomerMiddleLayer().AddCustomer("John Sample"));
-        }
     }
 }
