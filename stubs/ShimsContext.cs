@@ -45,11 +45,6 @@ namespace Microsoft.QualityTools.Testing.Fakes
             {
                 throw new InvalidOperationException("A ShimsContext must be created before a shim is set.");
             }
-            if (stub == null)
-            {
-                current.shims.Remove(method);
-                return;
-            }
             if (!current.shims.ContainsKey(method))
             {
                 current.harmony.Patch(method, new HarmonyMethod(typeof(ShimsContext).GetMethod("Detour", BindingFlags.Static | BindingFlags.NonPublic)));
@@ -60,7 +55,7 @@ namespace Microsoft.QualityTools.Testing.Fakes
         private static bool Detour(MethodBase __originalMethod, object __instance, object[] __args, ref object __result)
         {
             KeyValuePair<object, Delegate> shim;
-            if (current == null || !current.shims.TryGetValue(__originalMethod, out shim)
+            if (current == null || !current.shims.TryGetValue(__originalMethod, out shim) || shim.Value == null
                 || (shim.Key != null && !ReferenceEquals(shim.Key, __instance)))
             {
                 return true;
