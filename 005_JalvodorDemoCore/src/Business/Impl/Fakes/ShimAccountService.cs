@@ -38,7 +38,7 @@ namespace Jalvodor.Demo.Core.Business.Impl.Fakes {
         /// </summary>
         public static void BehaveAsCurrent() {
             // Unshimmed members of AccountService run their own code again.
-            Behavior = Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.CurrentProxy;
+            Behavior = Microsoft.QualityTools.Testing.Fakes.Shims.ShimBehaviors.Fallthrough;
         }
 
         /// <summary>
