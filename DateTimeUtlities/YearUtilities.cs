@@ -20,14 +20,13 @@ namespace DateTimeUtlities
             // DateTime.Now is the machine's local time, so the answer depends on the host time
             // zone and can differ from UTC or another region on the same instant.
             DateTime dateTime = DateTime.Now;
-            bool IsLastDate = false;
             // December always has 31 days, so checking day and month suffices with no leap-year
             // handling.
             if (dateTime.Day ==31 && dateTime.Month == 12)
             {
-                return IsLastDate = true;
+                return true;
             }
-            return IsLastDate;
+            return false;
         }
     }
 }
